@@ -14,12 +14,7 @@ namespace Intro_02
         {
             // Reads the session value set by Page2; it stays there, so later loads keep showing
             // it.
-            string message = Session["message"] as string;
-            if (message == null)
-            {
-                message = "";
-            }
-            LabelMessage.Text = message;
+            LabelMessage.Text = Session["message"] as string ?? "";
         }
 
         protected void LinkButton1_Click(object sender, EventArgs e)

@@ -14,12 +14,7 @@ namespace Intro_02
         {
            // Context.Items lives only for one request, so this is set only when Page1 transferred
            // here server-side.
-           string message = this.Context.Items["message"] as string;
-           if (message == null)
-           {
-               message = "";
-           }
-           LabelMessage.Text = message;
+           LabelMessage.Text = this.Context.Items["message"] as string ?? "";
         }
 
         protected void LinkButton1_Click(object sender, EventArgs e)
